@@ -1,0 +1,3 @@
+namespace Zalvotia.Ics.BaseGroup.Localization;
+
+public class BaseGroupResource;

@@ -1,0 +1,4 @@
+// Stand-in for Volo.Abp.UI's AbpUi texts, not served here.
+namespace Localization.Resources.AbpUi;
+
+public class AbpUiResource;
